@@ -17,7 +17,7 @@ namespace Grid_API
         /// Carries Stripe.net's own account and customer types, so their shape follows whichever
         /// Stripe.net version is in use.
         /// </summary>
-        public StripeAccount account { get; set; }
-        public StripeCustomer customer { get; set; }
+        public Account account { get; set; }
+        public Customer customer { get; set; }
     }
 }
