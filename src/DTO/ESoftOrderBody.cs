@@ -9,9 +9,10 @@ namespace Grid_API.DTO
         public string method { get; set; }
         public string jsonrpc { get; set; }
         /// <summary>
-        /// Unlike its siblings, this member is named Params with a capital P, so it serialises with
-        /// that name unless mapped.
+        /// Unlike its siblings, this member is named Params with a capital P; it is mapped to params,
+        /// the name that the JSON-RPC envelope carries.
         /// </summary>
+        [System.Text.Json.Serialization.JsonPropertyName("params")]
         public ESoftParams Params { get; set; }
 
     }

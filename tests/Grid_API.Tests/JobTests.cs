@@ -321,7 +321,7 @@ namespace Grid_API.Tests
         {
             var order = Json.RoundTrip<ESoftOrderBody>("""
                 {"id": "1", "method": "order.create", "jsonrpc": "2.0",
-                 "Params": {"clientId": "c1", "batchId": 9000000001, "orderLines": [{"productId": "p1", "quantity": 2, "comments": ["north side"]}],
+                 "params": {"clientId": "c1", "batchId": 9000000001, "orderLines": [{"productId": "p1", "quantity": 2, "comments": ["north side"]}],
                    "materialsHttp": [{"url": "https://files.example.com/a.jpg", "size": 2048, "name": "a.jpg"}]}}
                 """);
             Assert.Equal("order.create", order.method);
@@ -329,6 +329,7 @@ namespace Grid_API.Tests
             Assert.Equal(2, order.Params.orderLines[0].quantity);
             Assert.Equal("north side", order.Params.orderLines[0].comments[0]);
             Assert.Equal(2048, order.Params.materialsHttp[0].size);
+            Assert.Contains("\"params\":{\"clientId\":\"c1\"", Json.Write(order));
 
             var zip = Json.RoundTrip<S3LambdaRequestBody>("""{"bucket": "media", "files": "a.jpg,b.jpg"}""");
             Assert.Equal("media", zip.bucket);
