@@ -1,4 +1,4 @@
-#region using directives β
+#region using directives
 
 using System.Collections.Generic;
 using Brarolio.Service_DTO;
